@@ -1,0 +1,11 @@
+using HomeTrading.Infrastructure.Interface.Constants;
+
+namespace HomeTrading.Account.Interface.Constants
+{
+    public class WorkspaceNames : HomeTrading.Infrastructure.Interface.Constants.WorkspaceNames
+    {
+        public WorkspaceNames() : base()
+        {
+        }
+    }
+}

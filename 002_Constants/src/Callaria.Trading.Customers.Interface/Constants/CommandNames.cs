@@ -1,0 +1,8 @@
+using HomeTrading.Infrastructure.Interface.Constants;
+
+namespace HomeTrading.Customers.Interface.Constants
+{
+    public class CommandNames : HomeTrading.Infrastructure.Interface.Constants.CommandNames
+    {
+    }
+}

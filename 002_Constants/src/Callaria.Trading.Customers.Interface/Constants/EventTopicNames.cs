@@ -1,0 +1,6 @@
+namespace HomeTrading.Customers.Interface.Constants
+{
+    public class EventTopicNames : HomeTrading.Infrastructure.Interface.Constants.EventTopicNames
+    {
+    }
+}

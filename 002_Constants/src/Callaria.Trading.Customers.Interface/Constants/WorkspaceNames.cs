@@ -1,0 +1,6 @@
+namespace HomeTrading.Customers.Interface.Constants
+{
+    public class WorkspaceNames : HomeTrading.Infrastructure.Interface.Constants.WorkspaceNames
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace HomeTrading.TechnicalAnalysis.Interface.Constants
+{
+    public class UIExtensionSiteNames : Infrastructure.Interface.Constants.UIExtensionSiteNames
+    {
+    }
+}
