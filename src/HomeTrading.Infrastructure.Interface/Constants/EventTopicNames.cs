@@ -1,0 +1,6 @@
+namespace HomeTrading.Infrastructure.Interface.Constants
+{
+    public class EventTopicNames
+    {
+    }
+}
